@@ -21,7 +21,7 @@ namespace RFID_UHF_Net
         public static bool IsCEDevice()
         {
             bool is_CE_Device = false;
-            StringBuilder szPlatformType = new StringBuilder();
+            StringBuilder szPlatformType = new StringBuilder(255);
             SystemParametersInfo(SPI_GETPLATFORMTYPE, 255, szPlatformType, false);
             
             // Only an exact, case-sensitive "PocketPC" or "SmartPhone" after trimming counts as
